@@ -15,6 +15,9 @@ namespace Posted_Picture_Make
         public MainForm()
         {
             InitializeComponent();
+            // Mono gives every TextBox its own ContextMenu, which is shown instead of
+            // contextMenuStrip1; without it the text box shows contextMenuStrip1.
+            txtEnterInfo.ContextMenu = null;
         }
 
         #region 检测程序是否更新
@@ -86,7 +89,7 @@ namespace Posted_Picture_Make
                 DR = MessageBox.Show("您使用的软件更新了!\n是否到汉化浪子的空间下载？", "提示信息：", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                 if (DR == DialogResult.Yes)
                 {
-                    System.Diagnostics.Process.Start("http://hi.baidu.com/norderex");
+                    OpenWithDesktop("http://hi.baidu.com/norderex");
                 }
                 return;
             }
@@ -94,6 +97,18 @@ namespace Posted_Picture_Make
             
         }
         #endregion
+
+        /// <summary>
+        /// Opens a file or address with the desktop's opener: Mono on Unix does not hand it on
+        /// itself, so xdg-open is started there.
+        /// </summary>
+        void OpenWithDesktop(string name)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", name) { UseShellExecute = false });
+            else
+                System.Diagnostics.Process.Start(name);
+        }
 
         #region 生成图片驱动代码
         /// <summary>
@@ -151,10 +166,10 @@ namespace Posted_Picture_Make
         private void btn预览图片_Click(object sender, EventArgs e)
         {
             // Preview draws one point smaller than the text box font, then opens temp.<format>
-            // with the program Windows associates with that extension.
+            // with the desktop's opener for that extension.
             CreateImage(txtEnterInfo.Text, this.txtEnterInfo.Height, this.txtEnterInfo.Width, this.txtEnterInfo.Font.Size - 1, "temp",
                   this.txtEnterInfo.BackColor, this.txtEnterInfo.Font.Name, this.txtEnterInfo.ForeColor, 0, 0,this.comboBox1.Text);
-            System.Diagnostics.Process.Start("temp."+this.comboBox1.Text);
+            OpenWithDesktop("temp."+this.comboBox1.Text);
         }
         #endregion
 
@@ -277,7 +292,7 @@ namespace Posted_Picture_Make
             DR = MessageBox.Show("是否访问作者空间？\n作者留言：\n作为一个免费软件，我只希望您访问一下我的空间，\n为空间提高点人气！\n谢谢您对本软件的支持！", "提示信息：", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
             if (DR == DialogResult.Yes)
             {
-                System.Diagnostics.Process.Start("http://hi.baidu.com/norderex");
+                OpenWithDesktop("http://hi.baidu.com/norderex");
                 // Close raises FormClosing, which shows its own prompt as well.
                 this.Close();
             }
@@ -293,7 +308,7 @@ namespace Posted_Picture_Make
             DR = MessageBox.Show("是否访问作者空间？\n作者留言：\n作为一个免费软件，我只希望您访问一下我的空间，\n为空间提高点人气！\n谢谢您对本软件的支持！", "提示信息：", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
             if (DR == DialogResult.Yes)
             {
-                System.Diagnostics.Process.Start("http://hi.baidu.com/norderex");
+                OpenWithDesktop("http://hi.baidu.com/norderex");
             }
             
         }
