@@ -350,7 +350,8 @@ namespace Posted_Picture_Make
             // the caret.
             if (paste.GetDataPresent(typeof(string))) //如果是文本,返回true,反之返回false
             {
-                this.txtEnterInfo.Text = (string)paste.GetData(typeof(string));//粘贴文本
+                // Mono hands the System.String format over as Latin-1, so Chinese text is read as UnicodeText.
+                this.txtEnterInfo.Text = (string)paste.GetData(DataFormats.UnicodeText);//粘贴文本
             }
             return;
         }
