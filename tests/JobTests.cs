@@ -54,6 +54,7 @@ namespace Posted_Picture_Make.Tests
             Call(typeof(MainForm).Assembly.GetType("Posted_Picture_Make.Program"), "Main");
             Assert.Equal(new[] { "16|请在此输入文字" }, seen);
         }
+
         [Fact]
         public void Update_check_that_fails_asks_and_Yes_opens_the_page()
         {
