@@ -93,6 +93,10 @@ namespace Posted_Picture_Make
                 }
                 return;
             }
+            catch (IOException)
+            {
+                // A read or write that fails ends the check quietly instead of the program.
+            }
             #endregion
             
         }
@@ -128,7 +132,9 @@ namespace Posted_Picture_Make
             // The background is cleared before drawing, so the text sits on one solid colour; x
             // and y set where the top-left of the text goes.
             g.Clear(backcolor);
-            g.DrawString(Str, new Font(fontgs, fontsize), new SolidBrush(color), x, y);
+            using (Font font = new Font(fontgs, fontsize))
+            using (SolidBrush brush = new SolidBrush(color))
+                g.DrawString(Str, font, brush, x, y);
             switch (gif)
             {
                 case "Gif":
@@ -153,7 +159,8 @@ namespace Posted_Picture_Make
                     MessageBox.Show("错误格式！\n请联系作者：\nQQ：123456789", "错误！",MessageBoxButtons.OK,MessageBoxIcon.Hand);
                     break;
             }
-            
+            g.Dispose();
+            Image.Dispose();
             return strVirPath;
             
         }
@@ -165,10 +172,12 @@ namespace Posted_Picture_Make
         #region 预览图片
         private void btn预览图片_Click(object sender, EventArgs e)
         {
-            // Preview draws one point smaller than the text box font, then opens temp.<format>
-            // with the desktop's opener for that extension.
+            // Preview draws one point smaller than the text box font, then opens temp.<format>,
+            // when it was written, with the desktop's opener for that extension.
             CreateImage(txtEnterInfo.Text, this.txtEnterInfo.Height, this.txtEnterInfo.Width, this.txtEnterInfo.Font.Size - 1, "temp",
                   this.txtEnterInfo.BackColor, this.txtEnterInfo.Font.Name, this.txtEnterInfo.ForeColor, 0, 0,this.comboBox1.Text);
+            if (!File.Exists("temp."+this.comboBox1.Text))
+                return;
             OpenWithDesktop("temp."+this.comboBox1.Text);
         }
         #endregion
@@ -252,6 +261,8 @@ namespace Posted_Picture_Make
                 // file; true allows an existing file to be overwritten.
                 CreateImage(txtEnterInfo.Text, this.txtEnterInfo.Height, this.txtEnterInfo.Width, this.txtEnterInfo.Font.Size, "temp",
                  this.txtEnterInfo.BackColor, this.txtEnterInfo.Font.Name, this.txtEnterInfo.ForeColor, 0, 0,this.comboBox1.Text);
+                if (!File.Exists("temp."+this.comboBox1.Text))
+                    return;
                 File.Copy("temp."+this.comboBox1.Text, saveDialog.FileName, true);
                 MessageBox.Show("文件保存完成！感谢使用汉化浪子作者!", "提示:", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
