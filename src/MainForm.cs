@@ -199,9 +199,9 @@ namespace Posted_Picture_Make
 
         private void btn图片大小_Click(object sender, EventArgs e)
         {
-            // isClose is reset before the dialog opens, so the timer keeps copying pSeiz sizes
+            // isClose is reset before the dialog opens, so the timer keeps copying pSize sizes
             // into the text box until the dialog sets it again.
-            pSeiz.isClose = false;
+            pSize.isClose = false;
             timer图片大小.Enabled = true;
             图片大小设置窗体 f = new 图片大小设置窗体();
             f.ShowDialog();
@@ -211,11 +211,11 @@ namespace Posted_Picture_Make
         {
             // The text box size is the picture size, since CreateImage is given its Width and
             // Height.
-            this.txtEnterInfo.Width = pSeiz.W;
-            this.txtEnterInfo.Height = pSeiz.H;
-            lbl当前宽度.Text =  "当前宽度： "+pSeiz.W.ToString()+"【像素】";
-            lbl当前高度.Text = "当前高度： " +pSeiz.H.ToString()+"【像素】";
-            if (pSeiz.isClose)
+            this.txtEnterInfo.Width = pSize.W;
+            this.txtEnterInfo.Height = pSize.H;
+            lbl当前宽度.Text =  "当前宽度： "+pSize.W.ToString()+"【像素】";
+            lbl当前高度.Text = "当前高度： " +pSize.H.ToString()+"【像素】";
+            if (pSize.isClose)
             {
                 timer图片大小.Enabled = false;
             }

@@ -16,20 +16,20 @@ namespace Posted_Picture_Make
         {
             // Scroll fires only when the user moves the slider, so W stays unchanged until then;
             // values run 0 to 1024.
-            pSeiz.W = trackBar宽度.Value;
-            lbl当前宽度.Text = "当前宽度： " + pSeiz.W.ToString() + "【像素】";
+            pSize.W = trackBar宽度.Value;
+            lbl当前宽度.Text = "当前宽度： " + pSize.W.ToString() + "【像素】";
         }
 
         private void trackBar高度_Scroll(object sender, EventArgs e)
         {
-            pSeiz.H = trackBar高度.Value;
-            lbl当前高度.Text = "当前高度： " + pSeiz.H.ToString() + "【像素】";
+            pSize.H = trackBar高度.Value;
+            lbl当前高度.Text = "当前高度： " + pSize.H.ToString() + "【像素】";
         }
 
         private void 图片大小设置窗体_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Raised on every close request.
-            pSeiz.isClose = true;
+            pSize.isClose = true;
         }
         #endregion
     }
