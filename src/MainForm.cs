@@ -35,7 +35,6 @@ namespace Posted_Picture_Make
             String filename = "UpFile.xml";
             
             WebRequest webrequest;
-            WebException webexc;
             
 
             #region 检验
@@ -45,9 +44,7 @@ namespace Posted_Picture_Make
             }
             catch (WebException exp)
             {
-
-                webexc = exp;
-                MessageBox.Show(webexc.Message, "Error");
+                MessageBox.Show(exp.Message, "Error");
             }
             #endregion
           #region 下载升级
@@ -80,13 +77,11 @@ namespace Posted_Picture_Make
 
                 stream.Close();
                 fs.Close();
-                File.Delete("UpFile.xml");
+                File.Delete(filename);
             }
-            catch (WebException exp)
+            catch (WebException)
             {
-                webexc = exp;
-                DialogResult DR = DialogResult.OK;
-                DR = MessageBox.Show("您使用的软件更新了!\n是否到汉化浪子的空间下载？", "提示信息：", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                DialogResult DR = MessageBox.Show("您使用的软件更新了!\n是否到汉化浪子的空间下载？", "提示信息：", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                 if (DR == DialogResult.Yes)
                 {
                     OpenWithDesktop("http://hi.baidu.com/norderex");
@@ -117,25 +112,24 @@ namespace Posted_Picture_Make
         #region 生成图片驱动代码
         /// <summary>
         /// Renders the text onto a bitmap of w by h (height comes before width in the parameters)
-        /// and writes it as pFileName + "." + gif in the working directory. Only the six names
+        /// and writes it as pFileName + "." + format in the working directory. Only the six names
         /// offered by comboBox1 are saved; any other text shows an error and writes no file. The
         /// returned path is always "nowtime.gif", whatever was written.
         /// </summary>
         public string CreateImage(string info, int h, int w, float fontsize, string pFileName, Color backcolor,string fontgs,
-                  Color color, int x, int y, string gif)
+                  Color color, int x, int y, string format)
         {
-            string Str = info;
             Bitmap Image = new Bitmap(w, h);
             Graphics g = Graphics.FromImage(Image);
             string strVirPath = "nowtime.gif";
-            string location = pFileName + "." + gif; 
+            string location = pFileName + "." + format; 
             // The background is cleared before drawing, so the text sits on one solid colour; x
             // and y set where the top-left of the text goes.
             g.Clear(backcolor);
             using (Font font = new Font(fontgs, fontsize))
             using (SolidBrush brush = new SolidBrush(color))
-                g.DrawString(Str, font, brush, x, y);
-            switch (gif)
+                g.DrawString(info, font, brush, x, y);
+            switch (format)
             {
                 case "Gif":
                     Image.Save(location, System.Drawing.Imaging.ImageFormat.Gif);
@@ -252,8 +246,7 @@ namespace Posted_Picture_Make
             SaveFileDialog saveDialog = new SaveFileDialog();
             // The filter only offers the extension chosen in comboBox1, so the saved name matches
             // the format written.
-            string Ifto = "*." + this.comboBox1.Text + "|*." + this.comboBox1.Text;
-            saveDialog.Filter = Ifto;
+            saveDialog.Filter = "*." + this.comboBox1.Text + "|*." + this.comboBox1.Text;
             DialogResult DR = saveDialog.ShowDialog();
             if (DR == System.Windows.Forms.DialogResult.OK)
             {
@@ -299,8 +292,7 @@ namespace Posted_Picture_Make
 
         private void 退出软件EToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DialogResult DR = DialogResult.OK;
-            DR = MessageBox.Show("是否访问作者空间？\n作者留言：\n作为一个免费软件，我只希望您访问一下我的空间，\n为空间提高点人气！\n谢谢您对本软件的支持！", "提示信息：", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+            DialogResult DR = MessageBox.Show("是否访问作者空间？\n作者留言：\n作为一个免费软件，我只希望您访问一下我的空间，\n为空间提高点人气！\n谢谢您对本软件的支持！", "提示信息：", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
             if (DR == DialogResult.Yes)
             {
                 OpenWithDesktop("http://hi.baidu.com/norderex");
@@ -315,8 +307,7 @@ namespace Posted_Picture_Make
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            DialogResult DR = DialogResult.OK;
-            DR = MessageBox.Show("是否访问作者空间？\n作者留言：\n作为一个免费软件，我只希望您访问一下我的空间，\n为空间提高点人气！\n谢谢您对本软件的支持！", "提示信息：", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+            DialogResult DR = MessageBox.Show("是否访问作者空间？\n作者留言：\n作为一个免费软件，我只希望您访问一下我的空间，\n为空间提高点人气！\n谢谢您对本软件的支持！", "提示信息：", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
             if (DR == DialogResult.Yes)
             {
                 OpenWithDesktop("http://hi.baidu.com/norderex");
